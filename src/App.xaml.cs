@@ -1,0 +1,6 @@
+namespace thinkANumper
+{
+    public partial class App : System.Windows.Application
+    {
+    }
+}
