@@ -270,10 +270,10 @@ namespace thinkANumper
                     //Επιλογή προσώπου
                     grdFirstNum.Visibility = Visibility.Visible;
                     txtChooseNumper.Text = "Ποιο πρόσωπο σε εκφράζει σήμερα?";
-                    img1.Visibility = Visibility.Hidden;
-                    img2.Visibility = Visibility.Hidden;
-                    img3.Visibility = Visibility.Hidden;
-                    img4.Visibility = Visibility.Hidden;
+                    img1.Visibility = Visibility.Visible;
+                    img2.Visibility = Visibility.Visible;
+                    img3.Visibility = Visibility.Visible;
+                    img4.Visibility = Visibility.Visible;
                     btnNewGame.Content = "Συνέχεια..";
                     btnNewGame.IsEnabled = false;
                     break;
@@ -289,9 +289,9 @@ namespace thinkANumper
                     //2ο ερώτημα
                     //Τι συμβολίζει ο αριθμός ποια τύχη
                     txtChooseNumper.Text = "Τι συμβολίζει ο αριθμός που σκέφτηκες?";
-                    txtFirstAnswer.Visibility = Visibility.Hidden;
-                    txtSecondAnswer.Visibility = Visibility.Hidden;
-                    txtThirdAnswer.Visibility = Visibility.Hidden;
+                    txtFirstAnswer.Visibility = Visibility.Visible;
+                    txtSecondAnswer.Visibility = Visibility.Visible;
+                    txtThirdAnswer.Visibility = Visibility.Visible;
                     btnNewGame.Content = "Δες τον αριθμό";
                     btnNewGame.IsEnabled = false;
                     break;
@@ -319,10 +319,11 @@ namespace thinkANumper
 
         private void MainLoaded(object sender, RoutedEventArgs e)
         {
+            btnNewGame.IsEnabled = false;
         }
 
         /// <summary>
-        /// The face handlers only differ in their message. Each shows all four images again and
+        /// The face handlers only differ in their message. Each keeps all four images shown and
         /// turns the button on, so the game can go on to case 3.
         /// </summary>
         private void Img1MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -370,8 +371,8 @@ namespace thinkANumper
         }
 
         /// <summary>
-        /// The answer handlers only differ in their message. Each makes all three answers visible
-        /// again and turns the button on for the reveal in case 5.
+        /// The answer handlers only differ in their message. Each keeps all three answers visible
+        /// and turns the button on for the reveal in case 5.
         /// </summary>
         private void TxtFirstAnswerMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
