@@ -235,11 +235,12 @@ namespace thinkANumper
         }
 
         /// <summary>
-        /// Adds the first-round group to _pinakas2S. Clicking more than one first-row group adds
-        /// all of their numbers, because nothing is removed until case 6.
+        /// Puts the first-round group in _pinakas2S. A later first-row click replaces the earlier
+        /// group, so only the last one picked is compared.
         /// </summary>
         private void Pinak1()
         {
+            _pinakas2S.Clear();
             for (byte i = 0; i < _pinakas2.Length; i++)
             {
                 //Περνάμε τα items του πίνακα στην ArrayList ώστε να ξεκινήσει για να γίνουν οι συγκρίσεις.                        
