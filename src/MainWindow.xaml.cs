@@ -14,12 +14,12 @@ namespace thinkANumper
     {
         //Declare the Array.
         //to be used for storing items/objects.
-        private readonly ArrayList _pinakass = new ArrayList();
+        private readonly ArrayList _pinakas2 = new ArrayList();
         /// <summary>
         /// Holds the second-round group; Pinaks2 compares each of its numbers against the
-        /// first-round group in _pinakas2S.
+        /// first-round group in _pinakas1.
         /// </summary>
-        private readonly ArrayList _pinakas2S = new ArrayList();
+        private readonly ArrayList _pinakas1 = new ArrayList();
         /// <summary>
         /// The revealed number as text. It stays null until a second-round group is clicked, and
         /// case 6 sets it to an empty string.
@@ -47,7 +47,7 @@ namespace thinkANumper
         /// The five numbers of the group just clicked. A new array is made on every click, so
         /// Pinak1 and Pinaks2 only ever see one group.
         /// </summary>
-        private byte[] _pinakas2;
+        private byte[] _pinakas;
 
         public MainWindow()
         {
@@ -55,20 +55,20 @@ namespace thinkANumper
         }
 
         /// <summary>
-        /// First-round handlers (groups 1 to 5) copy their numbers into _pinakas2S through Pinak1.
+        /// First-round handlers (groups 1 to 5) copy their numbers into _pinakas1 through Pinak1.
         /// The numbers must match the Text of the TextBlock, or the reveal names a number the
         /// player never saw.
         /// </summary>
         private void TxtNumper1MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            _pinakas2 = new byte[5];
-            _pinakas2[0] = _ena = 12;
-            _pinakas2[1] = _dyo = 19;
-            _pinakas2[2] = _tria = 04;
-            _pinakas2[3] = _tesera = 25;
-            _pinakas2[4] = _pente = 2;
+            _pinakas = new byte[5];
+            _pinakas[0] = _ena = 12;
+            _pinakas[1] = _dyo = 19;
+            _pinakas[2] = _tria = 04;
+            _pinakas[3] = _tesera = 25;
+            _pinakas[4] = _pente = 2;
 
-            // Pinak1 must run after _pinakas2 is filled, because it reads that array.
+            // Pinak1 must run after _pinakas is filled, because it reads that array.
             Pinak1();
             grdFirstNum.Visibility = Visibility.Visible;
             txtChooseNumper.Text = "Μπορώ να διαβάσω το μυαλό σου!!";
@@ -77,12 +77,12 @@ namespace thinkANumper
 
         private void TxtNumper2MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            _pinakas2 = new byte[5];
-            _pinakas2[0] = _ena = 17;
-            _pinakas2[1] = _dyo = 06;
-            _pinakas2[2] = _tria = 09;
-            _pinakas2[3] = _tesera = 21;
-            _pinakas2[4] = _pente = 24;
+            _pinakas = new byte[5];
+            _pinakas[0] = _ena = 17;
+            _pinakas[1] = _dyo = 06;
+            _pinakas[2] = _tria = 09;
+            _pinakas[3] = _tesera = 21;
+            _pinakas[4] = _pente = 24;
 
             Pinak1();
             grdFirstNum.Visibility = Visibility.Visible;
@@ -92,12 +92,12 @@ namespace thinkANumper
 
         private void TxtNumper3MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            _pinakas2 = new byte[5];
-            _pinakas2[0] = _ena = 22;
-            _pinakas2[1] = _dyo = 11;
-            _pinakas2[2] = _tria = 20;
-            _pinakas2[3] = _tesera = 03;
-            _pinakas2[4] = _pente = 18;
+            _pinakas = new byte[5];
+            _pinakas[0] = _ena = 22;
+            _pinakas[1] = _dyo = 11;
+            _pinakas[2] = _tria = 20;
+            _pinakas[3] = _tesera = 03;
+            _pinakas[4] = _pente = 18;
 
             Pinak1();
             grdFirstNum.Visibility = Visibility.Visible;
@@ -107,12 +107,12 @@ namespace thinkANumper
 
         private void TxtNumper4MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            _pinakas2 = new byte[5];
-            _pinakas2[0] = _ena = 14;
-            _pinakas2[1] = _dyo = 23;
-            _pinakas2[2] = _tria = 15;
-            _pinakas2[3] = _tesera = 07;
-            _pinakas2[4] = _pente = 10;
+            _pinakas = new byte[5];
+            _pinakas[0] = _ena = 14;
+            _pinakas[1] = _dyo = 23;
+            _pinakas[2] = _tria = 15;
+            _pinakas[3] = _tesera = 07;
+            _pinakas[4] = _pente = 10;
 
             Pinak1();
             grdFirstNum.Visibility = Visibility.Visible;
@@ -122,12 +122,12 @@ namespace thinkANumper
 
         private void TxtNumper5MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            _pinakas2 = new byte[5];
-            _pinakas2[0] = _ena = 08;
-            _pinakas2[1] = _dyo = 01;
-            _pinakas2[2] = _tria = 13;
-            _pinakas2[3] = _tesera = 16;
-            _pinakas2[4] = _pente = 05;
+            _pinakas = new byte[5];
+            _pinakas[0] = _ena = 08;
+            _pinakas[1] = _dyo = 01;
+            _pinakas[2] = _tria = 13;
+            _pinakas[3] = _tesera = 16;
+            _pinakas[4] = _pente = 05;
 
             Pinak1();
             grdFirstNum.Visibility = Visibility.Visible;
@@ -137,17 +137,17 @@ namespace thinkANumper
 
         /// <summary>
         /// Second-round handlers (groups 6 to 10) must be used after a first-round pick. Pinaks2
-        /// looks for matches in _pinakas2S, so if that list is empty nothing is found and the
+        /// looks for matches in _pinakas1, so if that list is empty nothing is found and the
         /// reveal shows no number.
         /// </summary>
         private void TxtNumper6MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            _pinakas2 = new byte[5];
-            _pinakas2[0] = _ena = 12;
-            _pinakas2[1] = _dyo = 17;
-            _pinakas2[2] = _tria = 22;
-            _pinakas2[3] = _tesera = 14;
-            _pinakas2[4] = _pente = 08;
+            _pinakas = new byte[5];
+            _pinakas[0] = _ena = 12;
+            _pinakas[1] = _dyo = 17;
+            _pinakas[2] = _tria = 22;
+            _pinakas[3] = _tesera = 14;
+            _pinakas[4] = _pente = 08;
 
             Pinaks2();
             grdSecondNum.Visibility = Visibility.Visible;
@@ -157,12 +157,12 @@ namespace thinkANumper
 
         private void TxtNumper7MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            _pinakas2 = new byte[5];
-            _pinakas2[0] = _ena = 04;
-            _pinakas2[1] = _dyo = 09;
-            _pinakas2[2] = _tria = 20;
-            _pinakas2[3] = _tesera = 15;
-            _pinakas2[4] = _pente = 13;
+            _pinakas = new byte[5];
+            _pinakas[0] = _ena = 04;
+            _pinakas[1] = _dyo = 09;
+            _pinakas[2] = _tria = 20;
+            _pinakas[3] = _tesera = 15;
+            _pinakas[4] = _pente = 13;
             Pinaks2();
             grdSecondNum.Visibility = Visibility.Visible;
             txtChooseNumper.Text = "Τον βλέπω καθαρά!";
@@ -171,12 +171,12 @@ namespace thinkANumper
 
         private void TxtNumper8MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            _pinakas2 = new byte[5];
-            _pinakas2[0] = _ena = 25;
-            _pinakas2[1] = _dyo = 21;
-            _pinakas2[2] = _tria = 03;
-            _pinakas2[3] = _tesera = 07;
-            _pinakas2[4] = _pente = 16;
+            _pinakas = new byte[5];
+            _pinakas[0] = _ena = 25;
+            _pinakas[1] = _dyo = 21;
+            _pinakas[2] = _tria = 03;
+            _pinakas[3] = _tesera = 07;
+            _pinakas[4] = _pente = 16;
 
             Pinaks2();
             grdSecondNum.Visibility = Visibility.Visible;
@@ -186,12 +186,12 @@ namespace thinkANumper
 
         private void TxtNumper9MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            _pinakas2 = new byte[5];
-            _pinakas2[0] = _ena = 02;
-            _pinakas2[1] = _dyo = 24;
-            _pinakas2[2] = _tria = 18;
-            _pinakas2[3] = _tesera = 10;
-            _pinakas2[4] = _pente = 05;
+            _pinakas = new byte[5];
+            _pinakas[0] = _ena = 02;
+            _pinakas[1] = _dyo = 24;
+            _pinakas[2] = _tria = 18;
+            _pinakas[3] = _tesera = 10;
+            _pinakas[4] = _pente = 05;
             Pinaks2();
             grdSecondNum.Visibility = Visibility.Visible;
             txtChooseNumper.Text = "Μη προσπαθείς να με ξεγελάσεις!";
@@ -200,12 +200,12 @@ namespace thinkANumper
 
         private void TxtNumper10MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            _pinakas2 = new byte[5];
-            _pinakas2[0] = _ena = 19;
-            _pinakas2[1] = _dyo = 06;
-            _pinakas2[2] = _tria = 11;
-            _pinakas2[3] = _tesera = 23;
-            _pinakas2[4] = _pente = 01;
+            _pinakas = new byte[5];
+            _pinakas[0] = _ena = 19;
+            _pinakas[1] = _dyo = 06;
+            _pinakas[2] = _tria = 11;
+            _pinakas[3] = _tesera = 23;
+            _pinakas[4] = _pente = 01;
             Pinaks2();
             grdSecondNum.Visibility = Visibility.Visible;
             txtChooseNumper.Text = "Είναι το ....Όχι δεν είναι!";
@@ -219,15 +219,15 @@ namespace thinkANumper
         /// </summary>
         private void Pinaks2()
         {
-            // Every click adds to _pinakass, and only case 6 empties it. If a group is clicked
+            // Every click adds to _pinakas2, and only case 6 empties it. If a group is clicked
             // again, the list grows, and the last match found sets the result.
-            for (byte i = 0; i < _pinakas2.Length; i++)
+            for (byte i = 0; i < _pinakas.Length; i++)
             {
-                _pinakass.Add(_pinakas2[i]);
+                _pinakas2.Add(_pinakas[i]);
 
                 // The whole list is scanned again after each number is added. With a single shared
                 // number the result is the same whichever pass finds it.
-                foreach (var items in _pinakass.Cast<object>().Where(items => _pinakas2S.Contains(items)))
+                foreach (var items in _pinakas2.Cast<object>().Where(items => _pinakas1.Contains(items)))
                 {
                     _apotelesma = items.ToString();
                 }
@@ -235,16 +235,16 @@ namespace thinkANumper
         }
 
         /// <summary>
-        /// Puts the first-round group in _pinakas2S. A later first-row click replaces the earlier
+        /// Puts the first-round group in _pinakas1. A later first-row click replaces the earlier
         /// group, so only the last one picked is compared.
         /// </summary>
         private void Pinak1()
         {
-            _pinakas2S.Clear();
-            for (byte i = 0; i < _pinakas2.Length; i++)
+            _pinakas1.Clear();
+            for (byte i = 0; i < _pinakas.Length; i++)
             {
                 //Περνάμε τα items του πίνακα στην ArrayList ώστε να ξεκινήσει για να γίνουν οι συγκρίσεις.                        
-                _pinakas2S.Add(_pinakas2[i]);
+                _pinakas1.Add(_pinakas[i]);
             }
         }
 
@@ -307,8 +307,8 @@ namespace thinkANumper
                     txtChooseNumper.Text = "Σκέψου ένα αριθμό από το 1 εως το 25..!";
                     // Both lists must be emptied here. Otherwise the next game would compare
                     // against numbers left over from this one.
-                    _pinakas2S.Clear();
-                    _pinakass.Clear();
+                    _pinakas1.Clear();
+                    _pinakas2.Clear();
                     btnNewGame.Content = "Συνέχεια..";
                     _apotelesma = "";
                     // Set to 0 rather than 1 so the next press runs case 1 again after the
