@@ -16,7 +16,7 @@ namespace thinkANumper
         //to be used for storing items/objects.
         private readonly ArrayList _pinakas2 = new ArrayList();
         /// <summary>
-        /// Holds the second-round group; Pinaks2 compares each of its numbers against the
+        /// Holds the second-round group; Pinakas2 compares each of its numbers against the
         /// first-round group in _pinakas1.
         /// </summary>
         private readonly ArrayList _pinakas1 = new ArrayList();
@@ -45,7 +45,7 @@ namespace thinkANumper
 
         /// <summary>
         /// The five numbers of the group just clicked. A new array is made on every click, so
-        /// Pinak1 and Pinaks2 only ever see one group.
+        /// Pinakas1 and Pinakas2 only ever see one group.
         /// </summary>
         private byte[] _pinakas;
 
@@ -55,7 +55,7 @@ namespace thinkANumper
         }
 
         /// <summary>
-        /// First-round handlers (groups 1 to 5) copy their numbers into _pinakas1 through Pinak1.
+        /// First-round handlers (groups 1 to 5) copy their numbers into _pinakas1 through Pinakas1.
         /// The numbers must match the Text of the TextBlock, or the reveal names a number the
         /// player never saw.
         /// </summary>
@@ -68,8 +68,8 @@ namespace thinkANumper
             _pinakas[3] = _tesera = 25;
             _pinakas[4] = _pente = 2;
 
-            // Pinak1 must run after _pinakas is filled, because it reads that array.
-            Pinak1();
+            // Pinakas1 must run after _pinakas is filled, because it reads that array.
+            Pinakas1();
             grdFirstNum.Visibility = Visibility.Visible;
             txtChooseNumper.Text = "Μπορώ να διαβάσω το μυαλό σου!!";
             btnNewGame.IsEnabled = true;
@@ -84,7 +84,7 @@ namespace thinkANumper
             _pinakas[3] = _tesera = 21;
             _pinakas[4] = _pente = 24;
 
-            Pinak1();
+            Pinakas1();
             grdFirstNum.Visibility = Visibility.Visible;
             txtChooseNumper.Text = "Γνωρίζω τις σκέψεις σου!!";
             btnNewGame.IsEnabled = true;
@@ -99,7 +99,7 @@ namespace thinkANumper
             _pinakas[3] = _tesera = 03;
             _pinakas[4] = _pente = 18;
 
-            Pinak1();
+            Pinakas1();
             grdFirstNum.Visibility = Visibility.Visible;
             txtChooseNumper.Text = "Διαβάζω κάθε σου σκέψη!!";
             btnNewGame.IsEnabled = true;
@@ -114,7 +114,7 @@ namespace thinkANumper
             _pinakas[3] = _tesera = 07;
             _pinakas[4] = _pente = 10;
 
-            Pinak1();
+            Pinakas1();
             grdFirstNum.Visibility = Visibility.Visible;
             txtChooseNumper.Text = "Βλέπω καθαρά τις σκέψεις σου!!";
             btnNewGame.IsEnabled = true;
@@ -129,14 +129,14 @@ namespace thinkANumper
             _pinakas[3] = _tesera = 16;
             _pinakas[4] = _pente = 05;
 
-            Pinak1();
+            Pinakas1();
             grdFirstNum.Visibility = Visibility.Visible;
             txtChooseNumper.Text = "Γνωρίζω όσα γνωρίζεις!!";
             btnNewGame.IsEnabled = true;
         }
 
         /// <summary>
-        /// Second-round handlers (groups 6 to 10) must be used after a first-round pick. Pinaks2
+        /// Second-round handlers (groups 6 to 10) must be used after a first-round pick. Pinakas2
         /// looks for matches in _pinakas1, so if that list is empty nothing is found and the
         /// reveal shows no number.
         /// </summary>
@@ -149,7 +149,7 @@ namespace thinkANumper
             _pinakas[3] = _tesera = 14;
             _pinakas[4] = _pente = 08;
 
-            Pinaks2();
+            Pinakas2();
             grdSecondNum.Visibility = Visibility.Visible;
             txtChooseNumper.Text = "Χρειάζομαι λίγο ακόμη χρόνο!";
             btnNewGame.IsEnabled = true;
@@ -163,7 +163,7 @@ namespace thinkANumper
             _pinakas[2] = _tria = 20;
             _pinakas[3] = _tesera = 15;
             _pinakas[4] = _pente = 13;
-            Pinaks2();
+            Pinakas2();
             grdSecondNum.Visibility = Visibility.Visible;
             txtChooseNumper.Text = "Τον βλέπω καθαρά!";
             btnNewGame.IsEnabled = true;
@@ -178,7 +178,7 @@ namespace thinkANumper
             _pinakas[3] = _tesera = 07;
             _pinakas[4] = _pente = 16;
 
-            Pinaks2();
+            Pinakas2();
             grdSecondNum.Visibility = Visibility.Visible;
             txtChooseNumper.Text = "Μην σκέφτεσαι άλλους αριθμούς!";
             btnNewGame.IsEnabled = true;
@@ -192,7 +192,7 @@ namespace thinkANumper
             _pinakas[2] = _tria = 18;
             _pinakas[3] = _tesera = 10;
             _pinakas[4] = _pente = 05;
-            Pinaks2();
+            Pinakas2();
             grdSecondNum.Visibility = Visibility.Visible;
             txtChooseNumper.Text = "Μη προσπαθείς να με ξεγελάσεις!";
             btnNewGame.IsEnabled = true;
@@ -206,7 +206,7 @@ namespace thinkANumper
             _pinakas[2] = _tria = 11;
             _pinakas[3] = _tesera = 23;
             _pinakas[4] = _pente = 01;
-            Pinaks2();
+            Pinakas2();
             grdSecondNum.Visibility = Visibility.Visible;
             txtChooseNumper.Text = "Είναι το ....Όχι δεν είναι!";
             btnNewGame.IsEnabled = true;
@@ -217,7 +217,7 @@ namespace thinkANumper
         /// have exactly one number in common. Example: with {12,19,4,25,2} and then {2,24,18,10,5},
         /// only 2 matches, so the result is "2".
         /// </summary>
-        private void Pinaks2()
+        private void Pinakas2()
         {
             // Every click adds to _pinakas2, and only case 6 empties it. If a group is clicked
             // again, the list grows, and the last match found sets the result.
@@ -238,7 +238,7 @@ namespace thinkANumper
         /// Puts the first-round group in _pinakas1. A later first-row click replaces the earlier
         /// group, so only the last one picked is compared.
         /// </summary>
-        private void Pinak1()
+        private void Pinakas1()
         {
             _pinakas1.Clear();
             for (byte i = 0; i < _pinakas.Length; i++)
@@ -298,7 +298,7 @@ namespace thinkANumper
                     break;
 
                 case 5:
-                    // Shows _apotelesma as found by Pinaks2. It is empty if no second-round group
+                    // Shows _apotelesma as found by Pinakas2. It is empty if no second-round group
                     // was clicked.
                     txtChooseNumper.Text = "Ο αριθμός που σκέφτηκες είναι το " + _apotelesma;
                     btnNewGame.Content = "Σκέψου ξανά..";
