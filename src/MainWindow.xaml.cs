@@ -16,8 +16,8 @@ namespace thinkANumper
         //to be used for storing items/objects.
         private readonly ArrayList _pinakas2 = new ArrayList();
         /// <summary>
-        /// Holds the second-round group; Pinakas2 compares each of its numbers against the
-        /// first-round group in _pinakas1.
+        /// Holds the first-round group; Pinakas2 compares each second-round number in _pinakas2
+        /// against it.
         /// </summary>
         private readonly ArrayList _pinakas1 = new ArrayList();
         /// <summary>
